@@ -1,5 +1,5 @@
 /*
- * Holds the column-length limits used by the client entity's attributes, plus a settable table
+ * Holds the column-length limits used by the entities' attributes, plus a settable table
  * prefix, schema and connection string name.
  */
 namespace Zalvotia.Ics.SteamCuring;

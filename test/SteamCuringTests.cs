@@ -57,12 +57,14 @@ public class SteamCuringTests
     [Fact]
     public void Records_keep_codes_and_names_within_their_limits()
     {
-        var sample = new SteamCuringRecord(Guid.NewGuid(), null, null, Device.Id, Device, new string('c', 65), null,
-            SteamCuringRecordStatus.WarmUp, 0, 0, 0, 0, 0, 0, DateTime.Now);
+        var sample = new SteamCuringRecord(Guid.NewGuid(), null, null, Device.Id, Device,
+            new string('c', SteamCuringDbProperties.MaxLength_Code + 1), null, SteamCuringRecordStatus.WarmUp,
+            0, 0, 0, 0, 0, 0, DateTime.Now);
         Assert.Equal(new[] { "Code" }, Invalid(sample));
 
         var beam = new SteamCuringBeamRecord(Guid.NewGuid(), null, Device.Id, Device, DateTime.Now, Guid.NewGuid(),
-            Guid.NewGuid(), new string('p', 257), new string('b', 65), new string('t', 65), DateTime.Now,
+            Guid.NewGuid(), new string('p', SteamCuringDbProperties.MaxLength_Name + 1),
+            new string('b', SteamCuringDbProperties.MaxLength_Code + 1), new string('t', 65), DateTime.Now,
             null, null, null, null, SteamCuringRecordStatus.Start);
         Assert.Equal(new[] { "BeamCode", "BeamType", "ProjectName" }, Invalid(beam));
     }

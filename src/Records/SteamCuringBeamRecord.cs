@@ -53,13 +53,13 @@ namespace Zalvotia.Ics.SteamCuring.Records
         /// <summary>
         /// 项目名称
         /// </summary>
-        [MaxLength(256)]
+        [MaxLength(SteamCuringDbProperties.MaxLength_Name)]
         public string ProjectName { get; set; } = default!;
 
         /// <summary>
         /// 构件编号
         /// </summary>
-        [MaxLength(64)]
+        [MaxLength(SteamCuringDbProperties.MaxLength_Code)]
         public string BeamCode { get; set; } = default!;
 
         /// <summary>

@@ -36,7 +36,7 @@ namespace Zalvotia.Ics.SteamCuring.Records
         /// <summary>
         /// 蒸汽养生客户端编号
         /// </summary>
-        [MaxLength(64)]
+        [MaxLength(SteamCuringDbProperties.MaxLength_Code)]
         public string Code { get; set; } = default!;
 
         /// <summary>
