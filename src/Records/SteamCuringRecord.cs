@@ -23,7 +23,7 @@ namespace Zalvotia.Ics.SteamCuring.Records
         /// <summary>
         /// 构件 ID
         /// </summary>
-        public Guid? ComponentId { get; set; } = default!;
+        public Guid? ComponentId { get; set; }
 
         /// <summary>
         /// The key of the device that produced the sample. Client is its navigation, and the
@@ -42,7 +42,7 @@ namespace Zalvotia.Ics.SteamCuring.Records
         /// <summary>
         /// Nullable. A sample may have no work time, and the default leaves it null.
         /// </summary>
-        public float? WorkTime { get; set; } = default;
+        public float? WorkTime { get; set; }
 
         /// <summary>
         /// 蒸汽养生状态
